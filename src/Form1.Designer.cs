@@ -441,7 +441,7 @@ namespace WorkTransporter
             this.Label3.TabIndex = 5;
             this.Label3.Text = "SA  WorkTransporter v2.0";
             this.ToolTip1.AutomaticDelay = 0;
-            this.ToolTip1.AutoPopDelay = 0;
+            this.ToolTip1.AutoPopDelay = 5000;
             this.ToolTip1.InitialDelay = 0;
             this.ToolTip1.IsBalloon = true;
             this.ToolTip1.ReshowDelay = 0;
