@@ -74,27 +74,23 @@ namespace WorkTransporter
                 }
                 string path;
                 path = My.MySettingsProperty.Settings.UploadPath;
-                // Split('_') needs at least two parts: a name with no underscore makes
-                // filenamearray[1] throw IndexOutOfRangeException, and that happens outside the
-                // try block. With "PSD1_EX1_123.ZIP" the project folder is "PSD1" and the student
-                // folder is "EX1".
-                string[] filenamearray = txtFileNameSent.Text.Split('_');
-                string projectCode = filenamearray[0];
-                string studentid = filenamearray[1];
-                // A space is appended after the second part, so the folder for "PSD1_EX1_123.ZIP"
-                // becomes path\PSD1\EX1 \PSD1_EX1_123.ZIP. Folders on the share must carry that
-                // trailing space.
-                string newpath = path + @"\" + projectCode + @"\" + studentid + " "+ @"\" + txtFileNameSent.Text;
-
-                if (File.Exists(newpath))
-                {
-                    MessageBox.Show("มีไฟล์นี้แล้ว");
-                    return;
-                }
-
-
                 try
                 {
+                    // Split('_') needs at least two parts: a name with no underscore makes
+                    // filenamearray[1] throw IndexOutOfRangeException, which the catch block
+                    // reports. With "PSD1_EX1_123.ZIP" the project folder is "PSD1" and the student
+                    // folder is "EX1".
+                    string[] filenamearray = txtFileNameSent.Text.Split('_');
+                    string projectCode = filenamearray[0];
+                    string studentid = filenamearray[1];
+                    string newpath = path + @"\" + projectCode + @"\" + studentid + @"\" + txtFileNameSent.Text;
+
+                    if (File.Exists(newpath))
+                    {
+                        MessageBox.Show("มีไฟล์นี้แล้ว");
+                        return;
+                    }
+
                     string basePath = Path.GetFullPath(path + @"\");
                     // After resolving both paths, the target must still sit under the upload
                     // folder. Parts such as ".." from the Split would otherwise let the copy leave
@@ -170,8 +166,8 @@ namespace WorkTransporter
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            // This changes the setting in memory only. Nothing in this file calls Save, so whether
-            // the value persists depends on code not in this file.
+            // This changes the setting in memory; Program.Main saves the settings when the
+            // program ends.
             My.MySettingsProperty.Settings.UploadPath = TxtFilePath.Text.Trim();
             MessageBox.Show("Update เรียบร้อย");
 
