@@ -1,7 +1,6 @@
 namespace WorkTransporter.My.Resources
 {
     using System.Drawing;
-    using System.Globalization;
     using System.Resources;
 
     /// <summary>A strongly-typed resource class over Resources.resx, in the style of a generated one.</summary>
