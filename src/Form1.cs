@@ -78,12 +78,12 @@ namespace WorkTransporter
                 {
                     // Split('_') needs at least two parts: a name with no underscore makes
                     // filenamearray[1] throw IndexOutOfRangeException, which the catch block
-                    // reports. With "PSD1_EX1_123.ZIP" the project folder is "PSD1" and the student
+                    // reports. With "PSD1_EX1_123.ZIP" the project folder is "PSD1" and the exercise
                     // folder is "EX1".
                     string[] filenamearray = txtFileNameSent.Text.Split('_');
                     string projectCode = filenamearray[0];
-                    string studentid = filenamearray[1];
-                    string newpath = path + @"\" + projectCode + @"\" + studentid + @"\" + txtFileNameSent.Text;
+                    string exerciseCode = filenamearray[1];
+                    string newpath = path + @"\" + projectCode + @"\" + exerciseCode + @"\" + txtFileNameSent.Text;
 
                     if (File.Exists(newpath))
                     {
@@ -102,7 +102,7 @@ namespace WorkTransporter
                         return;
                     }
                     // File.Copy without overwrite throws if the file appeared after the Exists
-                    // check. It also throws if the project or student folder is missing, because
+                    // check. It also throws if the project or exercise folder is missing, because
                     // nothing here creates folders. Either case lands in the catch block.
                     File.Copy(OpenFileDialog1.FileName, newpath);
                     MessageBox.Show("ส่งไฟล์ ปลายทางชื่อ   " + txtFileNameSent.Text + "   สำเร็จ");
