@@ -532,15 +532,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                CancelEventHandler value2 = new CancelEventHandler(this.OpenFileDialog1_FileOk);
+                CancelEventHandler handler = new CancelEventHandler(this.OpenFileDialog1_FileOk);
                 if ((this._OpenFileDialog1 != null))
                 {
-                    this._OpenFileDialog1.FileOk -= value2;
+                    this._OpenFileDialog1.FileOk -= handler;
                 }
                 this._OpenFileDialog1 = value;
                 if ((this._OpenFileDialog1 != null))
                 {
-                    this._OpenFileDialog1.FileOk += value2;
+                    this._OpenFileDialog1.FileOk += handler;
                 }
             }
         }
@@ -585,15 +585,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler value2 = new EventHandler(this.Button2_Click_1);
+                EventHandler handler = new EventHandler(this.Button2_Click_1);
                 if ((this._Button2 != null))
                 {
-                    this._Button2.Click -= value2;
+                    this._Button2.Click -= handler;
                 }
                 this._Button2 = value;
                 if ((this._Button2 != null))
                 {
-                    this._Button2.Click += value2;
+                    this._Button2.Click += handler;
                 }
             }
         }
@@ -605,15 +605,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler value2 = new EventHandler(this.Button1_Click_1);
+                EventHandler handler = new EventHandler(this.Button1_Click_1);
                 if ((this._Button1 != null))
                 {
-                    this._Button1.Click -= value2;
+                    this._Button1.Click -= handler;
                 }
                 this._Button1 = value;
                 if ((this._Button1 != null))
                 {
-                    this._Button1.Click += value2;
+                    this._Button1.Click += handler;
                 }
             }
         }
@@ -647,15 +647,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
                 if ((this._LinkLabel1 != null))
                 {
-                    this._LinkLabel1.LinkClicked -= value2;
+                    this._LinkLabel1.LinkClicked -= handler;
                 }
                 this._LinkLabel1 = value;
                 if ((this._LinkLabel1 != null))
                 {
-                    this._LinkLabel1.LinkClicked += value2;
+                    this._LinkLabel1.LinkClicked += handler;
                 }
             }
         }
@@ -733,15 +733,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel2_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel2_LinkClicked);
                 if ((this._LinkLabel2 != null))
                 {
-                    this._LinkLabel2.LinkClicked -= value2;
+                    this._LinkLabel2.LinkClicked -= handler;
                 }
                 this._LinkLabel2 = value;
                 if ((this._LinkLabel2 != null))
                 {
-                    this._LinkLabel2.LinkClicked += value2;
+                    this._LinkLabel2.LinkClicked += handler;
                 }
             }
         }
@@ -764,15 +764,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel3_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel3_LinkClicked);
                 if ((this._LinkLabel3 != null))
                 {
-                    this._LinkLabel3.LinkClicked -= value2;
+                    this._LinkLabel3.LinkClicked -= handler;
                 }
                 this._LinkLabel3 = value;
                 if ((this._LinkLabel3 != null))
                 {
-                    this._LinkLabel3.LinkClicked += value2;
+                    this._LinkLabel3.LinkClicked += handler;
                 }
             }
         }
@@ -784,15 +784,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel5_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel5_LinkClicked);
                 if ((this._LinkLabel5 != null))
                 {
-                    this._LinkLabel5.LinkClicked -= value2;
+                    this._LinkLabel5.LinkClicked -= handler;
                 }
                 this._LinkLabel5 = value;
                 if ((this._LinkLabel5 != null))
                 {
-                    this._LinkLabel5.LinkClicked += value2;
+                    this._LinkLabel5.LinkClicked += handler;
                 }
             }
         }
@@ -804,15 +804,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel4_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel4_LinkClicked);
                 if ((this._LinkLabel4 != null))
                 {
-                    this._LinkLabel4.LinkClicked -= value2;
+                    this._LinkLabel4.LinkClicked -= handler;
                 }
                 this._LinkLabel4 = value;
                 if ((this._LinkLabel4 != null))
                 {
-                    this._LinkLabel4.LinkClicked += value2;
+                    this._LinkLabel4.LinkClicked += handler;
                 }
             }
         }
@@ -835,15 +835,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel6_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel6_LinkClicked);
                 if ((this._LinkLabel6 != null))
                 {
-                    this._LinkLabel6.LinkClicked -= value2;
+                    this._LinkLabel6.LinkClicked -= handler;
                 }
                 this._LinkLabel6 = value;
                 if ((this._LinkLabel6 != null))
                 {
-                    this._LinkLabel6.LinkClicked += value2;
+                    this._LinkLabel6.LinkClicked += handler;
                 }
             }
         }
@@ -855,15 +855,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel7_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel7_LinkClicked);
                 if ((this._LinkLabel7 != null))
                 {
-                    this._LinkLabel7.LinkClicked -= value2;
+                    this._LinkLabel7.LinkClicked -= handler;
                 }
                 this._LinkLabel7 = value;
                 if ((this._LinkLabel7 != null))
                 {
-                    this._LinkLabel7.LinkClicked += value2;
+                    this._LinkLabel7.LinkClicked += handler;
                 }
             }
         }
@@ -875,15 +875,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.LinkLabel9_LinkClicked);
+                LinkLabelLinkClickedEventHandler handler = new LinkLabelLinkClickedEventHandler(this.LinkLabel9_LinkClicked);
                 if ((this._LinkLabel9 != null))
                 {
-                    this._LinkLabel9.LinkClicked -= value2;
+                    this._LinkLabel9.LinkClicked -= handler;
                 }
                 this._LinkLabel9 = value;
                 if ((this._LinkLabel9 != null))
                 {
-                    this._LinkLabel9.LinkClicked += value2;
+                    this._LinkLabel9.LinkClicked += handler;
                 }
             }
         }
@@ -928,15 +928,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler value2 = new EventHandler(this.Button4_Click);
+                EventHandler handler = new EventHandler(this.Button4_Click);
                 if ((this._Button4 != null))
                 {
-                    this._Button4.Click -= value2;
+                    this._Button4.Click -= handler;
                 }
                 this._Button4 = value;
                 if ((this._Button4 != null))
                 {
-                    this._Button4.Click += value2;
+                    this._Button4.Click += handler;
                 }
             }
         }
@@ -981,15 +981,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler value2 = new EventHandler(this.Button3_Click_1);
+                EventHandler handler = new EventHandler(this.Button3_Click_1);
                 if ((this._Button3 != null))
                 {
-                    this._Button3.Click -= value2;
+                    this._Button3.Click -= handler;
                 }
                 this._Button3 = value;
                 if ((this._Button3 != null))
                 {
-                    this._Button3.Click += value2;
+                    this._Button3.Click += handler;
                 }
             }
         }
@@ -1001,15 +1001,15 @@ namespace WorkTransporter
             }
             [DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler value2 = new EventHandler(this.Button5_Click);
+                EventHandler handler = new EventHandler(this.Button5_Click);
                 if ((this._Button5 != null))
                 {
-                    this._Button5.Click -= value2;
+                    this._Button5.Click -= handler;
                 }
                 this._Button5 = value;
                 if ((this._Button5 != null))
                 {
-                    this._Button5.Click += value2;
+                    this._Button5.Click += handler;
                 }
             }
         }
