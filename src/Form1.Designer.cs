@@ -2,7 +2,6 @@ namespace WorkTransporter
 {
     using Microsoft.VisualBasic.CompilerServices;
     using System;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
@@ -12,8 +11,6 @@ namespace WorkTransporter
     [DesignerGenerated()]
     public partial class Form1 : Form
     {
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
-
         private IContainer components;
 
         [AccessedThroughProperty("OpenFileDialog1")]
@@ -128,9 +125,6 @@ namespace WorkTransporter
         public Form1()
         {
             base.Load += new EventHandler(this.Form1_Load);
-            lock(__ENCList) {
-                __ENCList.Add(new WeakReference(this));
-            }
             this.InitializeComponent();
         }
 
